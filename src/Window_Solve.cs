@@ -32,7 +32,7 @@ public class Window_Solve : MonoBehaviour
         }
 
         //Close this Window
-        gameObject.SetActive(false); ;
+        gameObject.SetActive(false);
     }
 
 }
